@@ -102,7 +102,7 @@ namespace OcctCoreGui.Helpers
         public object Convert(object value, Type targetType, object param, CultureInfo culture)
         {
             if (value is not SensorClass sensorClass)
-                return MaterialIconKind.CpuCoolerFan;
+                return MaterialIconKind.Fan;
 
             return sensorClass switch
             {
@@ -114,7 +114,7 @@ namespace OcctCoreGui.Helpers
                 SensorClass.UsageSensor => MaterialIconKind.Percent,
                 SensorClass.FanControlSensor => MaterialIconKind.FanSpeed1,
                 SensorClass.TemperatureSensorLimit => MaterialIconKind.ThermometerAlert,
-                _ => MaterialIconKind.CpuCoolerFan,
+                _ => MaterialIconKind.Fan,
             };
         }
 
@@ -132,7 +132,7 @@ namespace OcctCoreGui.Helpers
         public object Convert(object value, Type targetType, object param, CultureInfo culture)
         {
             if (value is not bool boolVal)
-                return MaterialIconKind.CpuCoolerFan;
+                return MaterialIconKind.Fan;
 
             return boolVal ? 1 : 0;
         }

@@ -1,24 +1,47 @@
 using System;
+using System.Collections.Generic;
 using Avalonia;
 using Avalonia.Data;
 using Avalonia.Markup.Xaml;
 using Avalonia.Markup.Xaml.MarkupExtensions;
 using Avalonia.Media;
 using Avalonia.Styling;
-using Avalonia.Markup.Xaml;
+using Material.Colors;
+using Material.Styles.Themes;
 
 namespace OcctCoreGui.Theme.MaterialOverrides;
 
 public partial class OcctMaterialThemeBase : Styles
 {
-/// <summary>
-/// Theme styles whose brushes are built from shared named colour resources, so one colour change
-/// updates every brush that uses it.
-/// </summary>
-public OcctMaterialThemeBase()
-            {
-                AvaloniaXamlLoader.Load(this);
-            }
+    private static readonly string[] OverriddenBrushColorKeys =
+    {
+        "MaterialToolTipBackgroundColor",
+        "MaterialChipBackgroundColor",
+        "MaterialSnackbarBackgroundColor",
+        "MaterialSnackbarMouseOverColor",
+        "MaterialSnackbarRippleColor",
+        "MaterialTextFieldBoxBackgroundColor",
+        "MaterialTextFieldBoxHoverBackgroundColor",
+        "MaterialTextFieldBoxDisabledBackgroundColor",
+        "MaterialTextAreaBorderColor",
+        "MaterialTextAreaInactiveBorderColor",
+    };
+
+   /// <summary>
+   /// Style sheet for the Material theme overrides; its content comes from the paired XAML file.
+   /// </summary>
+   public OcctMaterialThemeBase()
+    {
+        InitializeComponent();
+    }
+
+    /// <summary>
+    /// Loads the paired XAML into this instance; it must run before the styles are used.
+    /// </summary>
+    private void InitializeComponent()
+    {
+AvaloniaXamlLoader.Load(this);
+    }
 
     private static object BuildBodyLightBrush(IServiceProvider services) =>
         BuildColorBrush(services, "MaterialBodyLightColor");
@@ -53,36 +76,158 @@ public OcctMaterialThemeBase()
     private static object BuildFlatButtonRippleBrush(IServiceProvider services) =>
         BuildColorBrush(services, "MaterialFlatButtonRippleColor");
 
+    private static object BuildToolTipBackgroundBrush(IServiceProvider prov)
+        => BuildColorBrush(prov, "MaterialToolTipBackgroundColor");
+
+    private static object BuildChipBackgroundBrush(IServiceProvider prov)
+        => BuildColorBrush(prov, "MaterialChipBackgroundColor");
+
+    private static object BuildSnackbarBackgroundBrush(IServiceProvider prov)
+        => BuildColorBrush(prov, "MaterialSnackbarBackgroundColor");
+
+    private static object BuildSnackbarMouseOverBrush(IServiceProvider prov)
+        => BuildColorBrush(prov, "MaterialSnackbarMouseOverColor");
+
     /// <summary>
-    /// Creates a new brush on every call; brushes are never shared between callers.
+    /// Each builder makes a new brush per call, so brushes are never shared between uses.
     /// </summary>
-    private static SolidColorBrush BuildColorBrush(IServiceProvider services, string colorKey)
+    private static object BuildSnackbarRippleBrush(IServiceProvider serviceProvider)
     {
-        var brush = new SolidColorBrush();
-        // A missing colorKey is reported by the static resource lookup, not by this method.
-        var colorResource = new StaticResourceExtension(colorKey);
-        SetBrushColor(brush, colorResource.ProvideValue(services));
+        return BuildColorBrush(serviceProvider, "MaterialSnackbarRippleColor");
+    }
+
+    private static object BuildTextFieldBoxBackgroundBrush(IServiceProvider serviceProvider)
+    {
+        return BuildColorBrush(serviceProvider, "MaterialTextFieldBoxBackgroundColor");
+    }
+
+    private static object BuildTextFieldBoxHoverBackgroundBrush(IServiceProvider serviceProvider)
+    {
+        return BuildColorBrush(serviceProvider, "MaterialTextFieldBoxHoverBackgroundColor");
+    }
+
+    private static object BuildTextFieldBoxDisabledBackgroundBrush(IServiceProvider serviceProvider)
+    {
+        return BuildColorBrush(serviceProvider, "MaterialTextFieldBoxDisabledBackgroundColor");
+    }
+
+    private static object BuildTextAreaBorderBrush(IServiceProvider serviceProvider)
+    {
+        return BuildColorBrush(serviceProvider, "MaterialTextAreaBorderColor");
+    }
+
+    private static object BuildTextAreaInactiveBorderBrush(IServiceProvider serviceProvider)
+    {
+        return BuildColorBrush(serviceProvider, "MaterialTextAreaInactiveBorderColor");
+    }
+
+    private static object BuildDataGridRowHoverBackgroundBrush(IServiceProvider serviceProvider)
+    {
+        return BuildColorBrush(serviceProvider, "MaterialDataGridRowHoverBackgroundColor");
+    }
+
+    private static object BuildLightBackgroundBrush(IServiceProvider serviceProvider)
+    {
+        return BuildColorBrush(serviceProvider, "MaterialLightBackgroundColor");
+    }
+
+    private static object BuildLightForegroundBrush(IServiceProvider serviceProvider)
+    {
+        return BuildColorBrush(serviceProvider, "MaterialLightForegroundColor");
+    }
+
+    private static object BuildDarkBackgroundBrush(IServiceProvider serviceProvider)
+    {
+        return BuildColorBrush(serviceProvider, "MaterialDarkBackgroundColor");
+    }
+
+    private static object BuildDarkForegroundBrush(IServiceProvider serviceProvider)
+    {
+        return BuildColorBrush(serviceProvider, "MaterialDarkForegroundColor");
+    }
+
+    private static SolidColorBrush BuildColorBrush(IServiceProvider serviceProvider, string colorResourceKey)
+    {
+        SolidColorBrush brush = new SolidColorBrush();
+        // The key is resolved against the calling XAML context, so the named colour must be
+        // reachable from where this brush is built.
+        object color = new StaticResourceExtension(colorResourceKey).ProvideValue(serviceProvider);
+        SetBrushColor(brush, color);
         return brush;
     }
 
     private static void SetBrushColor(SolidColorBrush brush, object value)
     {
-        // The lookup can return unset, a binding or a plain value; each needs its own way of
-        // setting the colour.
+        // An unset result clears the colour so the brush falls back to the property default
+        // instead of throwing.
+        if (value is UnsetValueType)
+        {
+            brush.SetValue(SolidColorBrush.ColorProperty, AvaloniaProperty.UnsetValue);
+        }
+        else if (value is IBinding binding)
+        {
+            // A binding keeps the brush tied to the resource, so the colour follows later changes
+            // to it, such as a theme switch.
+            brush.Bind(SolidColorBrush.ColorProperty, binding);
+        }
+        else if (value is Color color)
+        {
+            brush.Color = color;
+        }
+        else if (value == null)
+        {
+            // A resource that resolves to null is rejected here rather than leaving the brush with
+            // a default colour.
+            throw new NullReferenceException();
+        }
+        else
+        {
+            // Any other type, such as a brush stored under a colour key, is rejected because only
+            // a Color can fill ColorProperty.
+            throw new InvalidCastException();
+        }
+    }
+
+    /// <summary>
+    /// Builds a fresh brush per key on each call; keys are unique, so the indexer never overwrites
+    /// an entry.
+    /// </summary>
+    internal IReadOnlyDictionary<string, SolidColorBrush> CreateOverriddenBrushes()
+    {
+        var brushes = new Dictionary<string, SolidColorBrush>();
+        foreach (var colorKey in OverriddenBrushColorKeys)
+            brushes[colorKey] = CreateColorBrush(colorKey);
+        return brushes;
+    }
+
+    private SolidColorBrush CreateColorBrush(string colorKey)
+    {
+        var brush = new SolidColorBrush();
+
+        // A missing key throws, so every name in the list must be defined in the loaded theme
+        // resources.
+        if (!TryGetResource(colorKey, null, out var value))
+            throw new KeyNotFoundException($"Static resource '{colorKey}' not found.");
+
+        // A resource may be unset, a binding or a plain colour; anything else is rejected rather
+        // than leaving the brush silently at its default colour.
         switch (value)
         {
-            // Unset leaves Color unset, so the brush keeps its default colour.
             case UnsetValueType:
-                brush.SetValue(SolidColorBrush.ColorProperty, AvaloniaProperty.UnsetValue);
-                return;
-            // A binding keeps the brush following a colour that may change later.
+                brush.ClearValue(SolidColorBrush.ColorProperty);
+                break;
+            // A bound colour keeps following its source, so the brush updates when the theme
+            // colour changes.
             case IBinding binding:
                 brush.Bind(SolidColorBrush.ColorProperty, binding);
-                return;
+                break;
+            case Color color:
+                brush.Color = color;
+                break;
             default:
-                // Any other value must be a Color; anything else throws InvalidCastException.
-                brush.Color = (Color)value;
-                return;
+                throw new InvalidCastException($"Resource '{colorKey}' is not a color.");
         }
+
+        return brush;
     }
 }

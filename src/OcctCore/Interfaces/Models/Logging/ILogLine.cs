@@ -1,0 +1,9 @@
+namespace OcctCore.Interfaces.Models.Logging
+{
+    /// <summary>
+    /// One line of a test log.
+    /// </summary>
+    public interface ILogLine
+    {
+    }
+}

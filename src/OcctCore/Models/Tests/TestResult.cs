@@ -1,0 +1,9 @@
+namespace OcctCore.Models.Tests
+{
+    /// <summary>
+    /// The outcome of a finished test.
+    /// </summary>
+    public class TestResult
+    {
+    }
+}
