@@ -3,7 +3,7 @@ namespace CompiledAvaloniaXaml
     public partial class ThemeBrushes
     {
 
-        private partial class LineColorSetterHost
+        internal partial class LineColorSetterHost
         {
 
             /// <summary>
@@ -58,7 +58,7 @@ namespace CompiledAvaloniaXaml
         /// Builds a SolidColorBrush coloured from the PowerGraphLineColor resource. The other
         /// builders differ only in the key and the setter class they use.
         /// </summary>
-        private class PowerLineBrushBuilder
+        internal class PowerLineBrushBuilder
         {
             /// <summary>
             /// Returns a new brush on every call, so no two callers get the same instance from
@@ -138,7 +138,7 @@ namespace CompiledAvaloniaXaml
         /// Same sequence as PowerLineBrushBuilder, reading CurrentGraphLineColor. Each call returns
         /// a new brush.
         /// </summary>
-        private class CurrentLineBrushBuilder
+        internal class CurrentLineBrushBuilder
         {
             public static object Build(global::System.IServiceProvider serviceProvider)
             {
@@ -193,7 +193,7 @@ namespace CompiledAvaloniaXaml
         /// Same sequence as PowerLineBrushBuilder, reading FanGraphLineColor. Each call returns a
         /// new brush.
         /// </summary>
-        private class FanLineBrushBuilder
+        internal class FanLineBrushBuilder
         {
             public static object Build(global::System.IServiceProvider serviceProvider)
             {
@@ -248,7 +248,7 @@ namespace CompiledAvaloniaXaml
         /// Same sequence as PowerLineBrushBuilder, reading FrequencyGraphLineColor. Each call
         /// returns a new brush.
         /// </summary>
-        private class FrequencyLineBrushBuilder
+        internal class FrequencyLineBrushBuilder
         {
             public static object Build(global::System.IServiceProvider serviceProvider)
             {
@@ -303,7 +303,7 @@ namespace CompiledAvaloniaXaml
         /// Same sequence as PowerLineBrushBuilder, reading UsageGraphLineColor. Each call returns a
         /// new brush.
         /// </summary>
-        private class UsageLineBrushBuilder
+        internal class UsageLineBrushBuilder
         {
             public static object Build(global::System.IServiceProvider serviceProvider)
             {
@@ -358,7 +358,7 @@ namespace CompiledAvaloniaXaml
         /// Same sequence as PowerLineBrushBuilder, reading OtherGraphLineColor. Each call returns a
         /// new brush.
         /// </summary>
-        private class OtherLineBrushBuilder
+        internal class OtherLineBrushBuilder
         {
             public static object Build(global::System.IServiceProvider serviceProvider)
             {
@@ -413,7 +413,7 @@ namespace CompiledAvaloniaXaml
         /// Same sequence as PowerLineBrushBuilder, reading TemperatureGraphFillColor. Each call
         /// returns a new brush.
         /// </summary>
-        private class TemperatureFillBrushBuilder
+        internal class TemperatureFillBrushBuilder
         {
             public static object Build(global::System.IServiceProvider serviceProvider)
             {
@@ -468,7 +468,7 @@ namespace CompiledAvaloniaXaml
         /// Same sequence as PowerLineBrushBuilder, reading VoltageGraphFillColor. Each call returns
         /// a new brush.
         /// </summary>
-        private class VoltageFillBrushBuilder
+        internal class VoltageFillBrushBuilder
         {
             public static object Build(global::System.IServiceProvider serviceProvider)
             {
@@ -523,7 +523,7 @@ namespace CompiledAvaloniaXaml
         /// Same sequence as PowerLineBrushBuilder, reading PowerGraphFillColor. This key is
         /// separate from PowerGraphLineColor, so line and fill can differ.
         /// </summary>
-        private class PowerFillBrushBuilder
+        internal class PowerFillBrushBuilder
         {
             public static object Build(global::System.IServiceProvider serviceProvider)
             {
@@ -578,7 +578,7 @@ namespace CompiledAvaloniaXaml
         /// Same sequence as PowerLineBrushBuilder, reading CurrentGraphFillColor. This key is
         /// separate from CurrentGraphLineColor, so line and fill can differ.
         /// </summary>
-        private class CurrentFillBrushBuilder
+        internal class CurrentFillBrushBuilder
         {
             public static object Build(global::System.IServiceProvider serviceProvider)
             {
@@ -633,7 +633,7 @@ namespace CompiledAvaloniaXaml
         /// Same sequence as PowerLineBrushBuilder, reading FanGraphFillColor. This key is separate
         /// from FanGraphLineColor, so line and fill can differ.
         /// </summary>
-        private class FanFillBrushBuilder
+        internal class FanFillBrushBuilder
         {
             public static object Build(global::System.IServiceProvider serviceProvider)
             {

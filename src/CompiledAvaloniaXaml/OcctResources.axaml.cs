@@ -4,7 +4,7 @@ namespace CompiledAvaloniaXaml {
         /// Builds the brush for the PrimaryDarkColor palette entry. Every builder below repeats
         /// these steps and differs only in the resource key and its setter class.
         /// </summary>
-        private class PrimaryDarkColorBuilder {
+        internal class PrimaryDarkColorBuilder {
             /// <summary>
             /// Returns a new SolidColorBrush on every call, so two calls never hand back the same
             /// instance.
@@ -96,7 +96,7 @@ namespace CompiledAvaloniaXaml {
         /// Separator brush, keyed on OcctSeparatorColor. Same steps and checks as
         /// PrimaryDarkColorBuilder.
         /// </summary>
-        private class OcctSeparatorColorBuilder {
+        internal class OcctSeparatorColorBuilder {
             public static object Build(global::System.IServiceProvider prov) {
                 var ctx = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(prov, new object[]{global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons.Singleton}, "avares://OcctCoreGui/Theme/OcctResources.axaml");
                 {
@@ -142,7 +142,7 @@ namespace CompiledAvaloniaXaml {
         /// Darker separator brush, keyed on OcctDarkSeparatorColor. Same steps as the builders
         /// above.
         /// </summary>
-        private class OcctDarkSeparatorColorBuilder {
+        internal class OcctDarkSeparatorColorBuilder {
             public static object Build(global::System.IServiceProvider prov) {
                 var ctx = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(prov, new object[]{global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons.Singleton}, "avares://OcctCoreGui/Theme/OcctResources.axaml");
                 {
@@ -185,7 +185,7 @@ namespace CompiledAvaloniaXaml {
         /// <summary>
         /// Background brush for table group headers, keyed on TableGroupBgColor.
         /// </summary>
-        private class TableGroupBgColorBuilder {
+        internal class TableGroupBgColorBuilder {
             public static object Build(global::System.IServiceProvider prov) {
                 var ctx = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(prov, new object[]{global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons.Singleton}, "avares://OcctCoreGui/Theme/OcctResources.axaml");
                 {
@@ -230,7 +230,7 @@ namespace CompiledAvaloniaXaml {
         /// background brush above, so a palette change to one usually needs checking against the
         /// other for contrast.
         /// </summary>
-        private class TableGroupFgColorBuilder {
+        internal class TableGroupFgColorBuilder {
             public static object Build(global::System.IServiceProvider prov) {
                 var ctx = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(prov, new object[]{global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons.Singleton}, "avares://OcctCoreGui/Theme/OcctResources.axaml");
                 {
@@ -274,7 +274,7 @@ namespace CompiledAvaloniaXaml {
         /// Background brush for even table rows, keyed on TableRowEvenBgColor. The odd-row brush
         /// below uses a separate key, so both must be set in the palette for striping to show.
         /// </summary>
-        private class TableRowEvenBgColorBuilder {
+        internal class TableRowEvenBgColorBuilder {
             public static object Build(global::System.IServiceProvider prov) {
                 var ctx = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(prov, new object[]{global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons.Singleton}, "avares://OcctCoreGui/Theme/OcctResources.axaml");
                 {
@@ -317,7 +317,7 @@ namespace CompiledAvaloniaXaml {
         /// <summary>
         /// Foreground brush for even table rows, keyed on TableRowEvenFgColor.
         /// </summary>
-        private class TableRowEvenFgColorBuilder {
+        internal class TableRowEvenFgColorBuilder {
             public static object Build(global::System.IServiceProvider prov) {
                 var ctx = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(prov, new object[]{global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons.Singleton}, "avares://OcctCoreGui/Theme/OcctResources.axaml");
                 {
@@ -360,7 +360,7 @@ namespace CompiledAvaloniaXaml {
         /// <summary>
         /// Background brush for odd table rows, keyed on TableRowOddBgColor.
         /// </summary>
-        private class TableRowOddBgColorBuilder {
+        internal class TableRowOddBgColorBuilder {
             public static object Build(global::System.IServiceProvider prov) {
                 var ctx = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(prov, new object[]{global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons.Singleton}, "avares://OcctCoreGui/Theme/OcctResources.axaml");
                 {
@@ -403,7 +403,7 @@ namespace CompiledAvaloniaXaml {
         /// <summary>
         /// Foreground brush for odd table rows, keyed on TableRowOddFgColor.
         /// </summary>
-        private class TableRowOddFgColorBuilder {
+        internal class TableRowOddFgColorBuilder {
             public static object Build(global::System.IServiceProvider prov) {
                 var ctx = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(prov, new object[]{global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons.Singleton}, "avares://OcctCoreGui/Theme/OcctResources.axaml");
                 {
@@ -446,7 +446,7 @@ namespace CompiledAvaloniaXaml {
         /// <summary>
         /// Brush for chart grid lines, keyed on GridLinesColor.
         /// </summary>
-        private class GridLinesColorBuilder {
+        internal class GridLinesColorBuilder {
             public static object Build(global::System.IServiceProvider prov) {
                 var ctx = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(prov, new object[]{global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons.Singleton}, "avares://OcctCoreGui/Theme/OcctResources.axaml");
                 {
@@ -489,7 +489,7 @@ namespace CompiledAvaloniaXaml {
         /// <summary>
         /// Line brush for the temperature graph, keyed on TemperatureGraphLineColor.
         /// </summary>
-        private class TemperatureGraphLineColorBuilder {
+        internal class TemperatureGraphLineColorBuilder {
             public static object Build(global::System.IServiceProvider prov) {
                 var ctx = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(prov, new object[]{global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons.Singleton}, "avares://OcctCoreGui/Theme/OcctResources.axaml");
                 {
@@ -529,7 +529,7 @@ namespace CompiledAvaloniaXaml {
                 }
             }
         }
-        private partial class LineColorSetterHost {
+        internal partial class LineColorSetterHost {
             /// <summary>
             /// Builds the voltage graph line brush from the VoltageGraphLineColor key. The context
             /// set-up, root lookup and push, lookup and pop order match the builders above.

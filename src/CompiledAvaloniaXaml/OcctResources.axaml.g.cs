@@ -6,7 +6,7 @@ namespace CompiledAvaloniaXaml {
     /// OcctResources
     /// </summary>
     public partial class ThemeBrushes {
-        private partial class BrushColorSetters {
+        internal partial class BrushColorSetters {
             private class BrushColorSetter {
                 
                 public static void ApplyColor(global::Avalonia.Media.SolidColorBrush instance, global::System.Object value) {
@@ -34,7 +34,7 @@ namespace CompiledAvaloniaXaml {
         }
         
         #line hidden
-        private class Depth2BgBrushFactory {
+        internal class Depth2BgBrushFactory {
             
             public static global::System.Object Build(global::System.IServiceProvider serviceProvider) {
                 global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = new global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider, new object[] {((object)(((global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons)(global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons.Singleton))))} /* context chain */, "avares://OcctCoreGui/Theme/OcctResources.axaml");
@@ -88,7 +88,7 @@ namespace CompiledAvaloniaXaml {
         }
         
         #line hidden
-        private class Depth3BgBrushFactory {
+        internal class Depth3BgBrushFactory {
             
             public static global::System.Object Build(global::System.IServiceProvider serviceProvider) {
                 global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = new global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider, new object[] {((object)(((global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons)(global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons.Singleton))))} /* context chain */, "avares://OcctCoreGui/Theme/OcctResources.axaml");
@@ -142,7 +142,7 @@ namespace CompiledAvaloniaXaml {
         }
         
         #line hidden
-        private class Depth4BgBrushFactory {
+        internal class Depth4BgBrushFactory {
             
             public static global::System.Object Build(global::System.IServiceProvider serviceProvider) {
                 global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = new global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider, new object[] {((object)(((global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons)(global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons.Singleton))))} /* context chain */, "avares://OcctCoreGui/Theme/OcctResources.axaml");
@@ -196,7 +196,7 @@ namespace CompiledAvaloniaXaml {
         }
         
         #line hidden
-        private class SplashFgBrushFactory {
+        internal class SplashFgBrushFactory {
             
             public static global::System.Object Build(global::System.IServiceProvider serviceProvider) {
                 global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = new global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider, new object[] {((object)(((global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons)(global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons.Singleton))))} /* context chain */, "avares://OcctCoreGui/Theme/OcctResources.axaml");
@@ -250,7 +250,7 @@ namespace CompiledAvaloniaXaml {
         }
         
         #line hidden
-        private class TitleFgBrushFactory {
+        internal class TitleFgBrushFactory {
             
             public static global::System.Object Build(global::System.IServiceProvider serviceProvider) {
                 global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = new global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider, new object[] {((object)(((global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons)(global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons.Singleton))))} /* context chain */, "avares://OcctCoreGui/Theme/OcctResources.axaml");
@@ -304,7 +304,7 @@ namespace CompiledAvaloniaXaml {
         }
         
         #line hidden
-        private class Depth1FgBrushFactory {
+        internal class Depth1FgBrushFactory {
             
             public static global::System.Object Build(global::System.IServiceProvider serviceProvider) {
                 global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = new global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider, new object[] {((object)(((global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons)(global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons.Singleton))))} /* context chain */, "avares://OcctCoreGui/Theme/OcctResources.axaml");
@@ -358,7 +358,7 @@ namespace CompiledAvaloniaXaml {
         }
         
         #line hidden
-        private class Depth2FgBrushFactory {
+        internal class Depth2FgBrushFactory {
             
             public static global::System.Object Build(global::System.IServiceProvider serviceProvider) {
                 global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = new global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider, new object[] {((object)(((global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons)(global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons.Singleton))))} /* context chain */, "avares://OcctCoreGui/Theme/OcctResources.axaml");
@@ -412,7 +412,7 @@ namespace CompiledAvaloniaXaml {
         }
         
         #line hidden
-        private class Depth3FgBrushFactory {
+        internal class Depth3FgBrushFactory {
             
             public static global::System.Object Build(global::System.IServiceProvider serviceProvider) {
                 global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = new global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider, new object[] {((object)(((global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons)(global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons.Singleton))))} /* context chain */, "avares://OcctCoreGui/Theme/OcctResources.axaml");
@@ -466,7 +466,7 @@ namespace CompiledAvaloniaXaml {
         }
         
         #line hidden
-        private class Depth4FgBrushFactory {
+        internal class Depth4FgBrushFactory {
             
             public static global::System.Object Build(global::System.IServiceProvider serviceProvider) {
                 global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = new global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider, new object[] {((object)(((global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons)(global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons.Singleton))))} /* context chain */, "avares://OcctCoreGui/Theme/OcctResources.axaml");
@@ -520,7 +520,7 @@ namespace CompiledAvaloniaXaml {
         }
         
         #line hidden
-        private class PrimaryBgBrushFactory {
+        internal class PrimaryBgBrushFactory {
             
             public static global::System.Object Build(global::System.IServiceProvider serviceProvider) {
                 global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = new global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider, new object[] {((object)(((global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons)(global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons.Singleton))))} /* context chain */, "avares://OcctCoreGui/Theme/OcctResources.axaml");
@@ -574,7 +574,7 @@ namespace CompiledAvaloniaXaml {
         }
         
         #line hidden
-        private class PrimaryFgBrushFactory {
+        internal class PrimaryFgBrushFactory {
             
             public static global::System.Object Build(global::System.IServiceProvider serviceProvider) {
                 global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = new global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider, new object[] {((object)(((global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons)(global::CompiledAvaloniaXaml.ThemeBrushes.ResourceSingletons.Singleton))))} /* context chain */, "avares://OcctCoreGui/Theme/OcctResources.axaml");

@@ -5,7 +5,7 @@ namespace CompiledAvaloniaXaml {
         /// VoltageGraphTitleFgColor resource. The nested setters class applies the looked-up value
         /// to the brush.
         /// </summary>
-        private class VoltageGraphTitleBrush {
+        internal class VoltageGraphTitleBrush {
             /// <summary>
             /// Accepts a null provider. Returns the new brush typed as object. Throws if the key
             /// yields null or a value that is neither unset, a binding nor a Color.
@@ -113,7 +113,7 @@ namespace CompiledAvaloniaXaml {
         /// <summary>
         /// Same steps and rules as VoltageGraphTitleBrush, reading PowerGraphTitleFgColor.
         /// </summary>
-        private class PowerGraphTitleBrush {
+        internal class PowerGraphTitleBrush {
             public static object Build(global::System.IServiceProvider param) {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(param, new object[] {
                             ThemeBrushes.ResourceProvider.Singleton} , "avares://OcctCoreGui/Theme/ComputexResources.axaml");
@@ -173,7 +173,7 @@ namespace CompiledAvaloniaXaml {
         /// <summary>
         /// Same steps and rules as VoltageGraphTitleBrush, reading CurrentGraphTitleFgColor.
         /// </summary>
-        private class CurrentGraphTitleBrush {
+        internal class CurrentGraphTitleBrush {
             public static object Build(global::System.IServiceProvider param) {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(param, new object[] {
                             ThemeBrushes.ResourceProvider.Singleton} , "avares://OcctCoreGui/Theme/ComputexResources.axaml");
@@ -233,7 +233,7 @@ namespace CompiledAvaloniaXaml {
         /// <summary>
         /// Same steps and rules as VoltageGraphTitleBrush, reading FanGraphTitleFgColor.
         /// </summary>
-        private class FanGraphTitleBrush {
+        internal class FanGraphTitleBrush {
             public static object Build(global::System.IServiceProvider param) {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(param, new object[] {
                             ThemeBrushes.ResourceProvider.Singleton} , "avares://OcctCoreGui/Theme/ComputexResources.axaml");
@@ -293,7 +293,7 @@ namespace CompiledAvaloniaXaml {
         /// <summary>
         /// Same steps and rules as VoltageGraphTitleBrush, reading FrequencyGraphTitleFgColor.
         /// </summary>
-        private class FrequencyGraphTitleBrush {
+        internal class FrequencyGraphTitleBrush {
             public static object Build(global::System.IServiceProvider param) {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(param, new object[] {
                             ThemeBrushes.ResourceProvider.Singleton} , "avares://OcctCoreGui/Theme/ComputexResources.axaml");
@@ -353,7 +353,7 @@ namespace CompiledAvaloniaXaml {
         /// <summary>
         /// Same steps and rules as VoltageGraphTitleBrush, reading UsageGraphTitleFgColor.
         /// </summary>
-        private class UsageGraphTitleBrush {
+        internal class UsageGraphTitleBrush {
             public static object Build(global::System.IServiceProvider param) {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(param, new object[] {
                             ThemeBrushes.ResourceProvider.Singleton} , "avares://OcctCoreGui/Theme/ComputexResources.axaml");
@@ -413,7 +413,7 @@ namespace CompiledAvaloniaXaml {
         /// <summary>
         /// Same steps and rules as VoltageGraphTitleBrush, reading OtherGraphTitleFgColor.
         /// </summary>
-        private class OtherGraphTitleBrush {
+        internal class OtherGraphTitleBrush {
             public static object Build(global::System.IServiceProvider param) {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(param, new object[] {
                             ThemeBrushes.ResourceProvider.Singleton} , "avares://OcctCoreGui/Theme/ComputexResources.axaml");
@@ -474,7 +474,7 @@ namespace CompiledAvaloniaXaml {
         /// Builds the accent brush from MaterialPrimaryMidColor, with the same steps and rules as
         /// VoltageGraphTitleBrush.
         /// </summary>
-        private class MaterialPrimaryMidBrush {
+        internal class MaterialPrimaryMidBrush {
             public static object Build(global::System.IServiceProvider param) {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(param, new object[] {
                             ThemeBrushes.ResourceProvider.Singleton} , "avares://OcctCoreGui/Theme/ComputexResources.axaml");
@@ -535,7 +535,7 @@ namespace CompiledAvaloniaXaml {
         /// Builds the drop-down flyout background brush, with the same steps and rules as
         /// VoltageGraphTitleBrush. Its resource key differs from the class name.
         /// </summary>
-        private class DropDownFlyoutBackgroundBrush {
+        internal class DropDownFlyoutBackgroundBrush {
             public static object Build(global::System.IServiceProvider param) {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(param, new object[] {
                             ThemeBrushes.ResourceProvider.Singleton} , "avares://OcctCoreGui/Theme/ComputexResources.axaml");
@@ -598,7 +598,7 @@ namespace CompiledAvaloniaXaml {
         /// Builds the hint brush from HintColor, with the same steps and rules as
         /// VoltageGraphTitleBrush.
         /// </summary>
-        private class HintBrush {
+        internal class HintBrush {
             public static object Build(global::System.IServiceProvider param) {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(param, new object[] {
                             ThemeBrushes.ResourceProvider.Singleton} , "avares://OcctCoreGui/Theme/ComputexResources.axaml");
@@ -659,7 +659,7 @@ namespace CompiledAvaloniaXaml {
         /// Builds the success brush from OkColor, with the same steps and rules as
         /// VoltageGraphTitleBrush.
         /// </summary>
-        private class OkBrush {
+        internal class OkBrush {
             public static object Build(global::System.IServiceProvider param) {
                 XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(param, new object[] {
                             ThemeBrushes.ResourceProvider.Singleton} , "avares://OcctCoreGui/Theme/ComputexResources.axaml");
@@ -716,7 +716,7 @@ namespace CompiledAvaloniaXaml {
                 }
             }
         }
-        private partial class OkLightBrush {
+        internal partial class OkLightBrush {
             /// <summary>
             /// Builds the light success brush from OkLightColor, with the same steps, parent stack
             /// handling and single lookup as VoltageGraphTitleBrush.

@@ -15,7 +15,7 @@ namespace CompiledAvaloniaXaml
         /// "MaterialPrimaryMidForegroundColor" resource rather than a literal, so retheming that
         /// colour also changes this brush.
         /// </summary>
-        private class PrimaryMidForegroundBrushBuilder
+        internal class PrimaryMidForegroundBrushBuilder
         {
             /// <summary>
             /// Each call returns a new SolidColorBrush; nothing here caches or shares an instance
@@ -99,7 +99,7 @@ namespace CompiledAvaloniaXaml
         /// Builds the primary dark brush from "MaterialPrimaryDarkColor", using the same context,
         /// parent-stack and target-property steps as PrimaryMidForegroundBrushBuilder.Build.
         /// </summary>
-        private class PrimaryDarkBrushBuilder
+        internal class PrimaryDarkBrushBuilder
         {
             public static object Build(IServiceProvider prov)
             {
@@ -148,7 +148,7 @@ namespace CompiledAvaloniaXaml
         /// Builds the primary dark foreground brush from "MaterialPrimaryDarkForegroundColor". The
         /// steps and their order match the other builders.
         /// </summary>
-        private class PrimaryDarkForegroundBrushBuilder
+        internal class PrimaryDarkForegroundBrushBuilder
         {
             public static object Build(IServiceProvider prov)
             {
@@ -197,7 +197,7 @@ namespace CompiledAvaloniaXaml
         /// Builds the secondary light brush from "MaterialSecondaryLightColor". It gets a new brush
         /// on every call, like the other builders.
         /// </summary>
-        private class SecondaryLightBrushBuilder
+        internal class SecondaryLightBrushBuilder
         {
             public static object Build(IServiceProvider prov)
             {
@@ -246,7 +246,7 @@ namespace CompiledAvaloniaXaml
         /// "MaterialSecondaryLightForegroundColor". Push, target-property set, lookup, apply and
         /// pop run in the same order as in the other builders.
         /// </summary>
-        private class SecondaryLightForegroundBrushBuilder
+        internal class SecondaryLightForegroundBrushBuilder
         {
             public static object Build(IServiceProvider prov)
             {
@@ -294,7 +294,7 @@ namespace CompiledAvaloniaXaml
         /// Builds the secondary mid brush from "MaterialSecondaryMidColor". It uses the same theme
         /// URI and root-object step as the other builders.
         /// </summary>
-        private class SecondaryMidBrushBuilder
+        internal class SecondaryMidBrushBuilder
         {
             public static object Build(IServiceProvider prov)
             {
@@ -342,7 +342,7 @@ namespace CompiledAvaloniaXaml
         /// Builds the secondary mid foreground brush from "MaterialSecondaryMidForegroundColor".
         /// The steps match the other builders.
         /// </summary>
-        private class SecondaryMidForegroundBrushBuilder
+        internal class SecondaryMidForegroundBrushBuilder
         {
             public static object Build(IServiceProvider prov)
             {
@@ -390,7 +390,7 @@ namespace CompiledAvaloniaXaml
         /// Builds the secondary dark brush from "MaterialSecondaryDarkColor". The steps match the
         /// other builders.
         /// </summary>
-        private class SecondaryDarkBrushBuilder
+        internal class SecondaryDarkBrushBuilder
         {
             public static object Build(IServiceProvider prov)
             {
@@ -438,7 +438,7 @@ namespace CompiledAvaloniaXaml
         /// Builds the secondary dark foreground brush from "MaterialSecondaryDarkForegroundColor".
         /// The steps match the other builders.
         /// </summary>
-        private class SecondaryDarkForegroundBrushBuilder
+        internal class SecondaryDarkForegroundBrushBuilder
         {
             public static object Build(IServiceProvider prov)
             {
@@ -487,7 +487,7 @@ namespace CompiledAvaloniaXaml
         /// key has no Material prefix. The lookup still goes through the same context, so the
         /// resource must be reachable from the parent stack or the root dictionary.
         /// </summary>
-        private class SplashBgBrushBuilder
+        internal class SplashBgBrushBuilder
         {
             public static object Build(IServiceProvider prov)
             {
@@ -535,7 +535,7 @@ namespace CompiledAvaloniaXaml
         /// Builds the title background brush from "TitleBgColor". It follows the same steps as the
         /// splash background builder.
         /// </summary>
-        private class TitleBgBrushBuilder
+        internal class TitleBgBrushBuilder
         {
             public static object Build(IServiceProvider prov)
             {
@@ -579,7 +579,7 @@ namespace CompiledAvaloniaXaml
                 }
             }
         }
-        private partial class BrushColorSetters
+        internal partial class BrushColorSetters
         {
             /// <summary>
             /// Builds a brush from "Depth1BgColor" with the same context, parent and

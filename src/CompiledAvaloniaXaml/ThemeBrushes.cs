@@ -184,7 +184,7 @@ namespace CompiledAvaloniaXaml
             }
         }
 
-        private partial class FrequencyGraphFillColorBuilder
+        internal partial class FrequencyGraphFillColorBuilder
         {
             public static object Build(IServiceProvider serviceProvider) =>
                 BuildColorResourceBrush(serviceProvider, "FrequencyGraphFillColor", FrequencyGraphFillColorSetters.ApplyFrequencyGraphFillColor);

@@ -1,4 +1,5 @@
 using Avalonia.Controls;
+using Avalonia.Markup.Xaml;
 
 
 namespace OcctCoreGui.Theme
@@ -10,6 +11,14 @@ namespace OcctCoreGui.Theme
         {
             // Fills the dictionary from its XAML; skipping this leaves it empty.
             this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// Loads ComputexResources.axaml into this dictionary.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            AvaloniaXamlLoader.Load(this);
         }
     }
 }

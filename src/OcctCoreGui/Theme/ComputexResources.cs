@@ -75,7 +75,7 @@ namespace OcctCoreGui.Theme
             object value = null;
             // Lookup order: the given resource node first, then the application's resources; a
             // null node goes straight to the application.
-            if (resources == null || !resources.TryGetResource(colorKey, out value))
+            if (resources == null || !resources.TryGetResource(colorKey, null, out value))
             {
                 // With no current application, value stays null and SetColor throws.
                 Application.Current?.TryFindResource(colorKey, out value);

@@ -6,8 +6,9 @@ using Avalonia.Markup.Xaml;
 namespace OcctCoreGui.Theme {
     public class OcctResources : ResourceDictionary {
         public OcctResources() {
-            // The XAML must be loaded first, because Initialize reads the colours it defines.
-            AvaloniaXamlLoader.Load(this);
+            // The compiled XAML (dv.ayk) must fill the dictionary first, because Initialize reads
+            // the colours it defines.
+            CompiledAvaloniaXaml.dv.ayk(null, this);
             Initialize();
         }
 
