@@ -45,17 +45,6 @@ namespace CompiledAvaloniaXaml
                 dictionary.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)IncludeBaseResources3(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
                 dictionary.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)IncludeBaseResources4(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
                 dictionary.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)IncludeBaseResources5(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-                dictionary.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)IncludeBaseResources6(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-                dictionary.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)IncludeBaseResources7(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-                dictionary.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)IncludeBaseResources8(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-                dictionary.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)IncludeBaseResources9(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-                dictionary.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)IncludeBaseResources10(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-                dictionary.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)IncludeBaseResources11(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-                dictionary.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)IncludeBaseResources12(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-                dictionary.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)IncludeBaseResources13(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-                dictionary.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)IncludeBaseResources14(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-                dictionary.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)IncludeBaseResources15(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-                dictionary.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)IncludeBaseResources16(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
                 __context.PopParent();
                 // Assigning the dictionary replaces any resources the passed-in Styles already
                 // had. It is not merged into them.
@@ -64,13 +53,6 @@ namespace CompiledAvaloniaXaml
             // Styles added later take precedence over earlier ones when selectors match with equal
             // specificity, so this order decides which look wins.
             __root.Add((global::Avalonia.Styling.IStyle)IncludeBaseStyle1(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeBaseStyle2(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeBaseStyle3(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeBaseStyle4(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeBaseStyle5(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeBaseStyle6(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeBaseStyle7(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeBaseStyle8(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
             // Removes the root pushed at the start, leaving the parent stack empty.
             __context.PopParent();
             // The name scope is attached only when the root is a StyledElement.
@@ -112,31 +94,6 @@ namespace CompiledAvaloniaXaml
             __context.PushParent(__root);
             // The add order sets precedence, as for the base styles.
             __root.Add((global::Avalonia.Styling.IStyle)IncludeTemplatedControlStyle1(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeTemplatedControlStyle2(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeTemplatedControlStyle3(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeTemplatedControlStyle4(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeTemplatedControlStyle5(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeTemplatedControlStyle6(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeTemplatedControlStyle7(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeTemplatedControlStyle8(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeTemplatedControlStyle9(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeTemplatedControlStyle10(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeTemplatedControlStyle11(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeTemplatedControlStyle12(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeTemplatedControlStyle13(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeTemplatedControlStyle14(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeTemplatedControlStyle15(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeTemplatedControlStyle16(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeTemplatedControlStyle17(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeTemplatedControlStyle18(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeTemplatedControlStyle19(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeTemplatedControlStyle20(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeTemplatedControlStyle21(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeTemplatedControlStyle22(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeTemplatedControlStyle23(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeTemplatedControlStyle24(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeTemplatedControlStyle25(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
-            __root.Add((global::Avalonia.Styling.IStyle)IncludeTemplatedControlStyle26(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(__context)));
             __context.PopParent();
             if ((object)__root is global::Avalonia.StyledElement __nameScopeRoot0)
                 global::Avalonia.Controls.NameScope.SetNameScope(__nameScopeRoot0, __context.AvaloniaNameScope);

@@ -1,5 +1,7 @@
 using Avalonia;
+using Avalonia.Styling;
 using Avalonia.Themes.Fluent;
+using CompiledAvaloniaXaml;
 
 namespace OcctCoreGui;
 
@@ -10,6 +12,9 @@ public class App : Application
 {
     public override void Initialize()
     {
+        RequestedThemeVariant = ThemeVariant.Dark;
         Styles.Add(new FluentTheme());
+        Styles.Add(AvaloniaResources.BuildBaseStyles(null!));
+        Styles.Add(AvaloniaResources.BuildTemplatedControls(null!));
     }
 }

@@ -54,7 +54,8 @@ public class ThemeResourcesTests
         Assert.Throws<NullReferenceException>(() => Get(resources, "OkColorBrush"));
         Assert.Throws<KeyNotFoundException>(() => Get(resources, "GridLinesBrush"));
         Assert.Throws<NullReferenceException>(() => Get(resources, "StartOkBrush"));
-        Assert.Throws<NullReferenceException>(() => Get(resources, "UsageGraphFillBrush"));
+        // A colour missing from the dictionary is taken from the application's resources.
+        Assert.Equal(Color.Parse("#4FDD3173"), ((ISolidColorBrush)Get(resources, "UsageGraphFillBrush")).Color);
     }
 
     [AvaloniaFact]
@@ -66,6 +67,7 @@ public class ThemeResourcesTests
             ["HoverColor"] = Brushes.Red,
             ["OtherGraphFillColor"] = Colors.Teal,
             ["FanGraphTitleBgColor"] = "Teal",
+            ["PowerGraphTitleBgColor"] = null,
         };
 
         Assert.Equal(Colors.Orange, OcctResourceBrushes.BuildWarningBrush(resources).Color);
@@ -75,6 +77,7 @@ public class ThemeResourcesTests
         Assert.Throws<KeyNotFoundException>(() => OcctResourceBrushes.UsageGraphFill(null!));
         Assert.Equal(Colors.Teal, ComputexResources.CreateOtherGraphFillBrush(resources).Color);
         Assert.Throws<InvalidCastException>(() => ComputexResources.CreateFanGraphTitleBgBrush(resources));
-        Assert.Throws<NullReferenceException>(() => ComputexResources.CreateCurrentGraphTitleBgBrush(resources));
+        Assert.Throws<NullReferenceException>(() => ComputexResources.CreatePowerGraphTitleBgBrush(resources));
+        Assert.Equal(Color.Parse("#95442FDD"), ComputexResources.CreateCurrentGraphTitleBgBrush(resources).Color);
     }
 }

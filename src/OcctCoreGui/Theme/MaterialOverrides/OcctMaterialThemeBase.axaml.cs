@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using Avalonia;
+using Avalonia.Controls;
 using Avalonia.Data;
 using Avalonia.Markup.Xaml;
 using Avalonia.Markup.Xaml.MarkupExtensions;
+using Avalonia.Markup.Xaml.XamlIl.Runtime;
 using Avalonia.Media;
 using Avalonia.Styling;
 using Material.Colors;
@@ -41,6 +43,55 @@ public partial class OcctMaterialThemeBase : Styles
     private void InitializeComponent()
     {
 AvaloniaXamlLoader.Load(this);
+        AddCompiledBrushes();
+    }
+
+    /// <summary>
+    /// Adds the brushes of OcctMaterialThemeBase.axaml to its resources, each built on first lookup
+    /// from the Material colour its key names.
+    /// </summary>
+    private void AddCompiledBrushes()
+    {
+        var resources = (ResourceDictionary)Resources;
+        var context = new XamlIlContext.Context<Styles>(null, Array.Empty<object>(),
+            "avares://OcctCoreGui/Theme/MaterialOverrides/OcctMaterialThemeBase.axaml");
+        context.RootObject = this;
+        context.IntermediateRoot = this;
+        context.PushParent(this);
+        context.PushParent(resources);
+        var builders = new Dictionary<string, Func<IServiceProvider, object>>
+        {
+            ["MaterialBodyLightBrush"] = BuildBodyLightBrush,
+            ["MaterialColumnHeaderBrush"] = BuildColumnHeaderBrush,
+            ["MaterialCheckBoxOffBrush"] = BuildCheckBoxOffBrush,
+            ["MaterialCheckBoxDisabledBrush"] = BuildCheckBoxDisabledBrush,
+            ["MaterialTextBoxBorderBrush"] = BuildTextBoxBorderBrush,
+            ["MaterialDividerBrush"] = BuildDividerBrush,
+            ["MaterialSelectionBrush"] = BuildSelectionBrush,
+            ["MaterialToolForegroundBrush"] = BuildToolForegroundBrush,
+            ["MaterialToolBackgroundBrush"] = BuildToolBackgroundBrush,
+            ["MaterialFlatButtonClickBrush"] = BuildFlatButtonClickBrush,
+            ["MaterialFlatButtonRippleBrush"] = BuildFlatButtonRippleBrush,
+            ["MaterialToolTipBackgroundBrush"] = BuildToolTipBackgroundBrush,
+            ["MaterialChipBackgroundBrush"] = BuildChipBackgroundBrush,
+            ["MaterialSnackbarBackgroundBrush"] = BuildSnackbarBackgroundBrush,
+            ["MaterialSnackbarMouseOverBrush"] = BuildSnackbarMouseOverBrush,
+            ["MaterialSnackbarRippleBrush"] = BuildSnackbarRippleBrush,
+            ["MaterialTextFieldBoxBackgroundBrush"] = BuildTextFieldBoxBackgroundBrush,
+            ["MaterialTextFieldBoxHoverBackgroundBrush"] = BuildTextFieldBoxHoverBackgroundBrush,
+            ["MaterialTextFieldBoxDisabledBackgroundBrush"] = BuildTextFieldBoxDisabledBackgroundBrush,
+            ["MaterialTextAreaBorderBrush"] = BuildTextAreaBorderBrush,
+            ["MaterialTextAreaInactiveBorderBrush"] = BuildTextAreaInactiveBorderBrush,
+            ["MaterialDataGridRowHoverBackgroundBrush"] = BuildDataGridRowHoverBackgroundBrush,
+            ["MaterialLightBackgroundBrush"] = BuildLightBackgroundBrush,
+            ["MaterialLightForegroundBrush"] = BuildLightForegroundBrush,
+            ["MaterialDarkBackgroundBrush"] = BuildDarkBackgroundBrush,
+            ["MaterialDarkForegroundBrush"] = BuildDarkForegroundBrush,
+        };
+        foreach (var (key, builder) in builders)
+            resources.AddDeferred(key, XamlIlRuntimeHelpers.DeferredTransformationFactoryV2<object>(builder, context));
+        context.PopParent();
+        context.PopParent();
     }
 
     private static object BuildBodyLightBrush(IServiceProvider services) =>
