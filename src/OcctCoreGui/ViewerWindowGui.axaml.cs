@@ -49,6 +49,9 @@ public partial class ViewerWindowGui : ReactiveWindow<IOcctViewersDisplayerViewM
                 {
                     case ViewerDisplayerLayout.Single:
                     {
+                        // One track each way, so the viewer fills the grid whatever layout came before.
+                        ViewersGrid.RowDefinitions = RowDefinitions.Parse("*");
+                        ViewersGrid.ColumnDefinitions = ColumnDefinitions.Parse("*");
                         var control = new SingleViewerDisplayerGui { DataContext = ViewModel.FirstViewerDisplayer };
                         ViewersGrid.Children.Add(control);
                         break;
@@ -74,6 +77,8 @@ public partial class ViewerWindowGui : ReactiveWindow<IOcctViewersDisplayerViewM
                             ViewersGrid.ColumnDefinitions = ColumnDefinitions.Parse("*");
                             Grid.SetColumn(VerticalSeparator, 0);
                             Grid.SetColumnSpan(VerticalSeparator, 3);
+                            Grid.SetRow(VerticalSeparator, 1);
+                            Grid.SetRowSpan(VerticalSeparator, 1);
                         }
 
                         var firstViewer = new SingleViewerDisplayerGui { DataContext = ViewModel.FirstViewerDisplayer };
@@ -95,9 +100,14 @@ public partial class ViewerWindowGui : ReactiveWindow<IOcctViewersDisplayerViewM
                     }
                     case ViewerDisplayerLayout.Four:
                     {
-                        // The four-viewer case relies on the grid already having three-track rows
-                        // and columns with separators at index 1; its row and column definitions
-                        // are not reset here.
+                        // Three-track rows and columns with the separators at index 1, whatever
+                        // layout came before.
+                        ViewersGrid.RowDefinitions = RowDefinitions.Parse("*,2,*");
+                        ViewersGrid.ColumnDefinitions = ColumnDefinitions.Parse("*,2,*");
+                        Grid.SetColumn(VerticalSeparator, 1);
+                        Grid.SetColumnSpan(VerticalSeparator, 1);
+                        Grid.SetRow(VerticalSeparator, 0);
+                        Grid.SetRowSpan(VerticalSeparator, 3);
                         var firstViewer = new SingleViewerDisplayerGui { DataContext = ViewModel.FirstViewerDisplayer };
                         ViewersGrid.Children.Add(firstViewer);
                         Grid.SetColumn(firstViewer, 0);
