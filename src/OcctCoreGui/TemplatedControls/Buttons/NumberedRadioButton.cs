@@ -16,6 +16,12 @@ namespace OcctCoreGui.TemplatedControls.Buttons
         public static readonly StyledProperty<int> SelectedNumberProperty =
             AvaloniaProperty.Register<NumberedRadioButton, int>(nameof(SelectedNumber), defaultBindingMode: BindingMode.TwoWay);
 
+        public NumberedRadioButton()
+        {
+            // Both numbers start at 0, so the button starts checked.
+            PseudoClasses.Set(":checked", IsChecked);
+        }
+
         public int Number
         {
             get => GetValue(NumberProperty);

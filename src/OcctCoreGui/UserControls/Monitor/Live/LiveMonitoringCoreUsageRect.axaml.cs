@@ -5,7 +5,7 @@ using Avalonia.Markup.Xaml;
 namespace OcctCoreGui.UserControls.Monitor.Live
 {
     /// <summary>
-    /// Draws one rectangle filled from the bound core usage Brush.
+    /// Draws one rectangle filled from the bound core usage FillBrush.
     /// </summary>
     public class LiveMonitoringCoreUsageRect : UserControl
     {
