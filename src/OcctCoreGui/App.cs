@@ -27,7 +27,7 @@ public class App : Application
     {
         if (ApplicationLifetime is IClassicDesktopStyleApplicationLifetime desktop)
         {
-            var openedFiles = RegisterServices();
+            var openedFiles = RegisterViewerServices();
             desktop.MainWindow = new ViewerWindowGui { Icon = new WindowIcon(ApplicationIconHelper.GetIconResourceStream()) };
             openedFiles.Open(desktop.Args ?? []);
         }
@@ -37,7 +37,7 @@ public class App : Application
     /// <summary>
     /// Registers the services the viewer window resolves when it is built.
     /// </summary>
-    public static IOpenedFilesService RegisterServices()
+    public static IOpenedFilesService RegisterViewerServices()
     {
         var openedFiles = new OpenedFilesService();
         Locator.CurrentMutable.RegisterConstant<IMenuBarService>(new MenuBarService());

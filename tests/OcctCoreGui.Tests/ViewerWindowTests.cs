@@ -16,7 +16,7 @@ public class ViewerWindowTests
 {
     static (ViewerWindowGui Window, OcctViewersDisplayerViewModel ViewModel, IOpenedFilesService Files) Start()
     {
-        var files = App.RegisterServices();
+        var files = App.RegisterViewerServices();
         var window = new ViewerWindowGui();
         window.Show();
         Dispatcher.UIThread.RunJobs();
