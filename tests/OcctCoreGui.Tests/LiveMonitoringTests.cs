@@ -28,6 +28,11 @@ public class LiveMonitoringTests
         var sections = window.GetVisualDescendants().OfType<LiveMonitoringSection>().ToList();
         Assert.Equal(3, sections.Count);
         var subSection = sections[1].GetVisualDescendants().OfType<LiveMonitoringSubSection>().Single();
+        var lastReading = subSection.GetVisualDescendants().OfType<TextBlock>().Last();
+        Assert.InRange(lastReading.TranslatePoint(new Point(0, lastReading.Bounds.Height), sections[1])!.Value.Y, 0, sections[1].Bounds.Height);
+        var separator = sections[1].GetVisualDescendants().OfType<Separator>().Single();
+        Assert.Equal((sections[1].Bounds.Height, 3d), (separator.Bounds.Height, separator.Bounds.Width));
+        Assert.Same(window.FindResource("OcctDarkSeparatorBrush"), separator.Background);
         var cells = subSection.GetVisualDescendants().OfType<LiveMonitoringCoreUsageRect>().ToList();
         Assert.Equal(12, cells.Count);
         Assert.Equal(4, subSection.GetVisualDescendants().OfType<UniformGrid>().Single().Rows);
