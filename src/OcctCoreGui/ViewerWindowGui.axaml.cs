@@ -29,6 +29,8 @@ public partial class ViewerWindowGui : ReactiveWindow<IOcctViewersDisplayerViewM
 
     readonly MouseState _mouseState = new();
 
+    IDisposable? _openedFilesSubscription;
+
     public ViewerWindowGui()
     {
         // A view model injected before construction is kept; otherwise a new one with a fresh Guid
@@ -200,7 +202,8 @@ public partial class ViewerWindowGui : ReactiveWindow<IOcctViewersDisplayerViewM
     {
         _windowService.RegisterViewerWindow(this);
 
-        _openedFilesService.OpenedFiles
+        // Released when the window leaves, so the shared service does not keep a closed window alive.
+        _openedFilesSubscription = _openedFilesService.OpenedFiles
             .Subscribe(_ =>
             {
                 // Each open-files change sets all four gizmos from the view model's HasOpenedFiles
@@ -215,6 +218,7 @@ public partial class ViewerWindowGui : ReactiveWindow<IOcctViewersDisplayerViewM
     void DetachedFromVisualTreeHandler(object? sender, VisualTreeAttachmentEventArgs e)
     {
         _windowService.UnregisterViewerWindow();
+        _openedFilesSubscription?.Dispose();
     }
 
     void InputElement_OnKeyDown(object? sender, KeyEventArgs e)

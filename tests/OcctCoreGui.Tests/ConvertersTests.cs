@@ -62,13 +62,13 @@ public class ConvertersTests
     }
 
     [Fact]
-    public void BooleanVisibilityGivesOpacityAndAnIconKindForNonBooleans()
+    public void BooleanVisibilityGivesOpacityAndZeroForNonBooleans()
     {
         var converter = new BooleanVisibilityToOpacityConverter();
 
         Assert.Equal(1, converter.Convert(true, typeof(double), null!, Culture));
         Assert.Equal(0, converter.Convert(false, typeof(double), null!, Culture));
-        Assert.Equal(MaterialIconKind.Fan, converter.Convert("true", typeof(double), null!, Culture));
+        Assert.Equal(0, converter.Convert("true", typeof(double), null!, Culture));
     }
 
     [Fact]

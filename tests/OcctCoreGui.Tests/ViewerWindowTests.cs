@@ -143,7 +143,7 @@ public class ViewerWindowTests
     [AvaloniaFact]
     public void TheWindowRegistersWithTheWindowServiceAndUnregistersWhenItLeaves()
     {
-        var (window, _, _) = Start();
+        var (window, _, files) = Start();
         var windowService = (WindowService)Locator.Current.GetService<IWindowService>()!;
         Assert.Same(window, windowService.ViewerWindow);
 
@@ -151,5 +151,7 @@ public class ViewerWindowTests
         Dispatcher.UIThread.RunJobs();
 
         Assert.Null(windowService.ViewerWindow);
+        files.Open(["bracket.step"]);
+        Assert.False(window.FirstIsoViewerGui.ShowGizmo);
     }
 }

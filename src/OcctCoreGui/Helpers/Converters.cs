@@ -125,14 +125,14 @@ namespace OcctCoreGui.Helpers
     }
 
     /// <summary>
-    /// Turns a bool into opacity 1 or 0; a non-bool returns an icon kind, not a number.
+    /// Turns a bool into opacity 1 or 0; a non-bool gives 0, as false does.
     /// </summary>
     public class BooleanVisibilityToOpacityConverter : IValueConverter
     {
         public object Convert(object value, Type targetType, object param, CultureInfo culture)
         {
             if (value is not bool boolVal)
-                return MaterialIconKind.Fan;
+                return 0;
 
             return boolVal ? 1 : 0;
         }
@@ -170,15 +170,17 @@ namespace OcctCoreGui.Helpers
             if (value is not StabilityCertificateLevel certificate)
                 return null;
 
-            // Each call opens the asset and decodes a new bitmap.
-            return certificate switch
+            // Each call opens the asset, decodes a new bitmap and closes the asset again.
+            var uri = certificate switch
             {
-                StabilityCertificateLevel.Bronze => new Bitmap(AssetLoader.Open(new Uri("avares://OCCTCoreGui/Assets/stability.certificate.bronze.png"))),
-                StabilityCertificateLevel.Silver => new Bitmap(AssetLoader.Open(new Uri("avares://OCCTCoreGui/Assets/stability.certificate.silver.png"))),
-                StabilityCertificateLevel.Gold => new Bitmap(AssetLoader.Open(new Uri("avares://OCCTCoreGui/Assets/stability.certificate.gold.png"))),
-                StabilityCertificateLevel.Platinum => new Bitmap(AssetLoader.Open(new Uri("avares://OCCTCoreGui/Assets/stability.certificate.platinum.png"))),
+                StabilityCertificateLevel.Bronze => new Uri("avares://OCCTCoreGui/Assets/stability.certificate.bronze.png"),
+                StabilityCertificateLevel.Silver => new Uri("avares://OCCTCoreGui/Assets/stability.certificate.silver.png"),
+                StabilityCertificateLevel.Gold => new Uri("avares://OCCTCoreGui/Assets/stability.certificate.gold.png"),
+                StabilityCertificateLevel.Platinum => new Uri("avares://OCCTCoreGui/Assets/stability.certificate.platinum.png"),
                 _ => throw new ArgumentOutOfRangeException()
             };
+            using var stream = AssetLoader.Open(uri);
+            return new Bitmap(stream);
         }
 
         public object ConvertBack(object? value, Type targetType, object? param, CultureInfo culture)
@@ -198,7 +200,7 @@ namespace OcctCoreGui.Helpers
 
         public object? Convert(object? value, Type targetType, object? parameter, CultureInfo culture)
         {
-            if (value is string inString && parameter is string inParam && targetType.IsAssignableTo(typeof(string)))
+            if (value is string inString && parameter is string inParam && typeof(string).IsAssignableTo(targetType))
             {
                 switch (inParam)
                 {
@@ -215,8 +217,8 @@ namespace OcctCoreGui.Helpers
                 }
             }
 
-            // Non-string input, an unknown parameter or a non-string target gives a binding error,
-            // not the input unchanged.
+            // Non-string input, an unknown parameter or a target that cannot hold text gives a
+            // binding error, not the input unchanged.
             return new BindingNotification(new InvalidCastException(), BindingErrorType.Error);
         }
 
